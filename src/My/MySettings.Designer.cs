@@ -38,4 +38,17 @@ namespace File_Explorer_PriviVia.My {
             }
         }
     }
+    
+    [global::Microsoft.VisualBasic.HideModuleNameAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal static class MySettingsProperty {
+        
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("My.Settings")]
+        internal static MySettings Settings {
+            get {
+                return MySettings.Default;
+            }
+        }
+    }
 }
