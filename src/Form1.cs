@@ -26,9 +26,7 @@ namespace File_Explorer_PriviVia
         private void Button1_Click(object sender, EventArgs e)
         {
             WebBrowser1.Navigate("C:/");
-            // Navigate returns before Navigated fires, so TextBox1 still holds the previous
-            // folder's path when this line copies it.
-            ToolStripStatusLabel2.Text = TextBox1.Text;
+            ToolStripStatusLabel2.Text = "Bạn Đang Vào Ỗ Đĩa C:\\";
         }
 
         private void Button2_Click(object sender, EventArgs e)
@@ -39,9 +37,7 @@ namespace File_Explorer_PriviVia
 
         private void WebBrowser1_Navigated(object sender, WebBrowserNavigatedEventArgs e)
         {
-            // A drive path becomes a file URI, so the text box shows a path like "/C:/", with
-            // spaces still percent-encoded.
-            TextBox1.Text = WebBrowser1.Url.AbsolutePath;
+            TextBox1.Text = WebBrowser1.Url.LocalPath;
         }
 
         private void Button4_Click(object sender, EventArgs e)

@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using File_Explorer_PriviVia.My;
 using Xunit;
@@ -47,6 +48,51 @@ namespace File_Explorer_PriviVia.Tests
 
             Assert.Equal("Thông Báo", notice);
             Assert.Equal("File Manager @ 2020 By PriviVia.Com", window);
+        }
+
+        // Form1 as the program shows it, its WebBrowser on the stand-in engine in stubs/mono-webkit.
+        private Form1 ShowForm1()
+        {
+            Environment.SetEnvironmentVariable("MONO_BROWSER_ENGINE", "webkit");
+            DismissNotice();
+            Form1 form = MyProject.Forms.Form1;
+            form.Show();
+            return form;
+        }
+
+        private static void Click(Button button)
+        {
+            button.PerformClick();
+            Application.DoEvents();
+        }
+
+        [Theory]
+        [InlineData("C")]
+        [InlineData("D")]
+        public void DriveButtonShowsTheDrive(string drive)
+        {
+            using (Form1 form = ShowForm1())
+            {
+                Click(drive == "C" ? form.Button1 : form.Button2);
+
+                Assert.Equal(drive + ":\\", form.TextBox1.Text);
+                Assert.Equal("Bạn Đang Vào Ỗ Đĩa " + drive + ":\\", form.ToolStripStatusLabel2.Text);
+            }
+        }
+
+        [Fact]
+        public void BackReturnsToThePreviousDrive()
+        {
+            using (Form1 form = ShowForm1())
+            {
+                Click(form.Button4);
+                Assert.Equal("", form.TextBox1.Text);
+
+                Click(form.Button1);
+                Click(form.Button2);
+                Click(form.Button4);
+                Assert.Equal("C:\\", form.TextBox1.Text);
+            }
         }
     }
 }
