@@ -35,8 +35,6 @@ namespace Mono.WebKit
             MoveTo(history.Count - 1);
         }
 
-        public void Go(string url, LoadFlags flags) { Go(url); }
-
         public bool Back()
         {
             if (!CanGoBack) return false;
@@ -68,6 +66,7 @@ namespace Mono.WebKit
         public void Stop() { }
         public void Go(int offset) { }
         public void Go(int offset, bool relative) { }
+        public void Go(string url, LoadFlags flags) { }
 
         public void Shutdown() { }
         public void FocusIn(FocusOption focus) { }
