@@ -38,6 +38,7 @@ namespace File_Explorer_PriviVia
         private void WebBrowser1_Navigated(object sender, WebBrowserNavigatedEventArgs e)
         {
             TextBox1.Text = WebBrowser1.Url.LocalPath;
+            Button3.Enabled = WebBrowser1.CanGoForward;
         }
 
         private void Button4_Click(object sender, EventArgs e)

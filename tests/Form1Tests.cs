@@ -81,7 +81,7 @@ namespace File_Explorer_PriviVia.Tests
         }
 
         [Fact]
-        public void BackReturnsToThePreviousDrive()
+        public void BackAndGoForwardMoveBetweenDrives()
         {
             using (Form1 form = ShowForm1())
             {
@@ -92,6 +92,11 @@ namespace File_Explorer_PriviVia.Tests
                 Click(form.Button2);
                 Click(form.Button4);
                 Assert.Equal("C:\\", form.TextBox1.Text);
+
+                Assert.True(form.Button3.Enabled);
+                Click(form.Button3);
+                Assert.Equal("D:\\", form.TextBox1.Text);
+                Assert.False(form.Button3.Enabled);
             }
         }
     }
