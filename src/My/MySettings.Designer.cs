@@ -14,8 +14,7 @@ namespace File_Explorer_PriviVia.My {
         public static MySettings Default {
             get {
                 if ((MySettings.addedHandler == false)) {
-                    object objectValue = global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(MySettings.addedHandlerLockObject);
-                    global::System.Threading.Monitor.Enter(objectValue);
+                    global::System.Threading.Monitor.Enter(MySettings.addedHandlerLockObject);
                     try {
                         if ((MySettings.addedHandler == false)) {
                             MyProject.Application.Shutdown += AutoSaveSettings;
@@ -23,7 +22,7 @@ namespace File_Explorer_PriviVia.My {
                         }
                     }
                     finally {
-                        global::System.Threading.Monitor.Exit(objectValue);
+                        global::System.Threading.Monitor.Exit(MySettings.addedHandlerLockObject);
                     }
                 }
                 return defaultInstance;
